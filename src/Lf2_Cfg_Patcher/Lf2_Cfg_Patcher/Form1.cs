@@ -44,7 +44,7 @@ namespace Lf2_Cfg_Patcher
         {
             string seg = CFGViewBox.Text;
 
-            var linelines = seg.Split('\n');
+            var linelines = seg.Split('\r', '\n');
 
             for(int i = 0 ; i < linelines.Length; i++)
             {
