@@ -58,7 +58,7 @@ namespace Lf2_Cfg_Patcher.Tests
         }
 
         [Fact]
-        public void Patch_WritesEachValueAtItsOffset_AndShowsForm2()
+        public void Patch_WritesEachValueAtItsOffset_AndShowsForm2_ButNothingWithoutAnExe()
         {
             string exe = Path.GetTempFileName();
             byte[] expected = Enumerable.Range(100, 64).Select(i => (byte)i).ToArray();
@@ -66,14 +66,17 @@ namespace Lf2_Cfg_Patcher.Tests
             using (Form1 form = new Form1())
             {
                 form.Show();
+                form.Controls["CFGViewBox"].Text = "0x10,old,ABC\r\n20,xx,Hello\r\n 30 ,xx,Z\r\nzz,not,hex\r\n,no,offset\r\nno comma here";
+                ((Button)form.Controls["patchbox"]).PerformClick();
+                Assert.Empty(Application.OpenForms.OfType<Form2>());
                 ChooseWith(form, "exebutton", exe);
-                form.Controls["CFGViewBox"].Text = "0x10,old,ABC\r\n20,xx,Hello\r\nno comma here";
                 ((Button)form.Controls["patchbox"]).PerformClick();
                 Form2 popup = Application.OpenForms.OfType<Form2>().Single();
                 popup.Close();
             }
             Encoding.ASCII.GetBytes("ABC").CopyTo(expected, 0x10);
             Encoding.ASCII.GetBytes("Hello").CopyTo(expected, 0x20);
+            Encoding.ASCII.GetBytes("Z").CopyTo(expected, 0x30);
             Assert.Equal(expected, File.ReadAllBytes(exe));
         }
     }

@@ -42,6 +42,8 @@ namespace Lf2_Cfg_Patcher
 
         private void patchbox_Click(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(exepath))
+                return;
             string seg = CFGViewBox.Text;
 
             var linelines = seg.Split('\r', '\n');
@@ -65,7 +67,19 @@ namespace Lf2_Cfg_Patcher
             ASCIIEncoding lineencoding = new ASCIIEncoding();
             byte[] hexstraddyyuh = lineencoding.GetBytes(lineresults[2]);
 
-            Int64 addres = Convert.ToInt64(lineresults[0], 16);
+            Int64 addres;
+            try
+            {
+                addres = Convert.ToInt64(lineresults[0].Trim(), 16);
+            }
+            catch (FormatException)
+            {
+                return;
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                return;
+            }
 
             BinaryWriter binaryWriter =
                 new BinaryWriter(File.Open(exepath, FileMode.Open, FileAccess.ReadWrite));
