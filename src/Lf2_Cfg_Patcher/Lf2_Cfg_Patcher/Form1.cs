@@ -44,17 +44,17 @@ namespace Lf2_Cfg_Patcher
         {
             if (string.IsNullOrEmpty(exepath))
                 return;
-            string seg = CFGViewBox.Text;
+            string cfgtext = CFGViewBox.Text;
 
-            var linelines = seg.Split('\r', '\n');
+            var cfglines = cfgtext.Split('\r', '\n');
 
-            for(int i = 0 ; i < linelines.Length; i++)
+            for(int i = 0 ; i < cfglines.Length; i++)
             {
-                realpatching(linelines[i]);
+                realpatching(cfglines[i]);
             }
 
-            Form2 PatchSuccposu = new Form2();
-            PatchSuccposu.Show();
+            Form2 successpopup = new Form2();
+            successpopup.Show();
         }
 
         private void realpatching(string cfgLine)
@@ -65,7 +65,7 @@ namespace Lf2_Cfg_Patcher
                 return;
 
             ASCIIEncoding lineencoding = new ASCIIEncoding();
-            byte[] hexstraddyyuh = lineencoding.GetBytes(lineresults[2]);
+            byte[] textbytes = lineencoding.GetBytes(lineresults[2]);
 
             Int64 addres;
             try
@@ -86,7 +86,7 @@ namespace Lf2_Cfg_Patcher
 
             binaryWriter.BaseStream.Seek(addres, SeekOrigin.Begin);
 
-            binaryWriter.Write(hexstraddyyuh);
+            binaryWriter.Write(textbytes);
 
             binaryWriter.Close();
 
