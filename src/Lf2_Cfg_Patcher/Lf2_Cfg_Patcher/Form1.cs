@@ -36,7 +36,7 @@ namespace Lf2_Cfg_Patcher
             }
             if (string.IsNullOrEmpty(cfgpath))
                 return;
-            string textcfg = System.IO.File.ReadAllText(@cfgpath, Encoding.Default);
+            string textcfg = System.IO.File.ReadAllText(cfgpath, Encoding.Default);
             CFGViewBox.Text = textcfg;
         }
 
